@@ -1,0 +1,68 @@
+using System;
+internal class MyType{
+   internal static Random random_generator;
+   public static void Main(){
+      random_generator = new Random();
+      ada_interpreter_pkg.adainit();
+      numbers.value length = new numbers.value();
+      numbers.value i = new numbers.value();
+      numbers.value count = new numbers.value();
+      numbers.value temp = new numbers.value();
+      numbers.value k = new numbers.value();
+      string prompt;
+      raptor.Value_Array vectors = new raptor.Value_Array();
+      length = numbers_pkg.make_value__2(1.0)._deep_clone();
+      i = numbers_pkg.make_value__2(2.0)._deep_clone();
+      count = numbers_pkg.make_value__2(0.0)._deep_clone();
+      temp = numbers_pkg.make_value__2(0.0)._deep_clone();
+      k = numbers_pkg.make_value__2(0.0)._deep_clone();
+      prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿Cuántas posiciones deseas? "));
+      count = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
+      // Writes element number count before any input is read, so the array is sized up front; a
+      // count of 0 writes index 0 instead.
+      vectors.Set_Value(count, numbers_pkg.make_value__2(0.0));
+
+      // Indices run from 1 to count inclusive, so a count of 3 reads positions 1, 2 and 3.
+      while (!(numbers_pkg.Ogt(length, count))) {
+         prompt = numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" Escribe el valor # "), length));
+         {var _temp = ada_runtime_pkg.prompt_dialog(prompt, true); vectors.Set_Value(length,  _temp);}
+         raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(length)), numbers_pkg.make_string_value(" ] "))));
+         length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
+      }
+
+      length = numbers_pkg.make_value__2(1.0)._deep_clone();
+
+      // Runs count full passes, one more than a bubble sort needs, and stops only when k equals
+      // count exactly.
+      while (!(numbers_pkg.Oeq(k, count))) {
+
+         while (!(numbers_pkg.Ogt(i, count))) {
+
+            // Compares neighbours at positions length and i, which stay one apart (i is always
+            // length + 1).
+            if (numbers_pkg.Ogt(vectors.Get_Value(length), vectors.Get_Value(i))) {
+               temp = vectors.Get_Value(length)._deep_clone();
+               vectors.Set_Value(length,  vectors.Get_Value(i));
+               vectors.Set_Value(i,  temp);
+            }
+            length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
+            i = numbers_pkg.Oadd(i, numbers_pkg.make_value__2(1.0))._deep_clone();
+         }
+
+         // Both indices go back to the first pair so the next pass starts again from the front of
+         // the array.
+         length = numbers_pkg.make_value__2(1.0)._deep_clone();
+         i = numbers_pkg.make_value__2(2.0)._deep_clone();
+         k = numbers_pkg.Oadd(k, numbers_pkg.make_value__2(1.0))._deep_clone();
+      }
+
+      length = numbers_pkg.make_value__2(1.0)._deep_clone();
+      // Ends the line of bracketed inputs so the sorted list starts on a new line.
+      raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.make_string_value("")));
+
+      while (!(numbers_pkg.Ogt(length, count))) {
+         raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(length)), numbers_pkg.make_string_value(" ] "))));
+         length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
+      }
+   }
+}
