@@ -32,9 +32,8 @@ internal class MyType{
 
       length = numbers_pkg.make_value__2(1.0)._deep_clone();
 
-      // Runs count full passes, one more than a bubble sort needs, and stops only when k equals
-      // count exactly.
-      while (!(numbers_pkg.Oeq(k, count))) {
+      // Runs count full passes, one more than a bubble sort needs, and stops once k reaches count.
+      while (numbers_pkg.Ogt(count, k)) {
 
          while (!(numbers_pkg.Ogt(i, count))) {
 
