@@ -40,9 +40,6 @@ internal static class numbers_pkg {
       }
       return a.number > b.number;
    }
-   internal static bool Oeq(numbers.value a, numbers.value b){
-      return a.is_string == b.is_string && (a.is_string ? a.text == b.text : a.number == b.number);
-   }
 }
 
 internal static class ada_interpreter_pkg {
