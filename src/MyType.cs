@@ -25,7 +25,7 @@ internal class MyType{
       // Indices run from 1 to count inclusive, so a count of 3 reads positions 1, 2 and 3.
       while (!(numbers_pkg.Ogt(length, count))) {
          prompt = numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" Escribe el valor # "), length));
-         {var _temp = ada_runtime_pkg.prompt_dialog(prompt, true); vectors.Set_Value(length,  _temp);}
+         vectors.Set_Value(length, ada_runtime_pkg.prompt_dialog(prompt, true));
          raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(length)), numbers_pkg.make_string_value(" ] "))));
          length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
       }
