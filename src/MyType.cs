@@ -4,14 +4,14 @@ internal class MyType{
    public static void Main(){
       random_generator = new Random();
       ada_interpreter_pkg.adainit();
-      numbers.value length = new numbers.value();
+      numbers.value position = new numbers.value();
       numbers.value i = new numbers.value();
       numbers.value count = new numbers.value();
       numbers.value temp = new numbers.value();
       numbers.value k = new numbers.value();
       string prompt;
       raptor.Value_Array vectors = new raptor.Value_Array();
-      length = numbers_pkg.make_value__2(1.0)._deep_clone();
+      position = numbers_pkg.make_value__2(1.0)._deep_clone();
       i = numbers_pkg.make_value__2(2.0)._deep_clone();
       count = numbers_pkg.make_value__2(0.0)._deep_clone();
       temp = numbers_pkg.make_value__2(0.0)._deep_clone();
@@ -23,45 +23,45 @@ internal class MyType{
       vectors.Set_Value(count, numbers_pkg.make_value__2(0.0));
 
       // Indices run from 1 to count inclusive, so a count of 3 reads positions 1, 2 and 3.
-      while (!(numbers_pkg.Ogt(length, count))) {
-         prompt = numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" Escribe el valor # "), length));
-         vectors.Set_Value(length, ada_runtime_pkg.prompt_dialog(prompt, true));
-         raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(length)), numbers_pkg.make_string_value(" ] "))));
-         length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
+      while (!(numbers_pkg.Ogt(position, count))) {
+         prompt = numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" Escribe el valor # "), position));
+         vectors.Set_Value(position, ada_runtime_pkg.prompt_dialog(prompt, true));
+         raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(position)), numbers_pkg.make_string_value(" ] "))));
+         position = numbers_pkg.Oadd(position, numbers_pkg.make_value__2(1.0))._deep_clone();
       }
 
-      length = numbers_pkg.make_value__2(1.0)._deep_clone();
+      position = numbers_pkg.make_value__2(1.0)._deep_clone();
 
       // Runs count full passes, one more than a bubble sort needs, and stops once k reaches count.
       while (numbers_pkg.Ogt(count, k)) {
 
          while (!(numbers_pkg.Ogt(i, count))) {
 
-            // Compares neighbours at positions length and i, which stay one apart (i is always
-            // length + 1).
-            if (numbers_pkg.Ogt(vectors.Get_Value(length), vectors.Get_Value(i))) {
-               temp = vectors.Get_Value(length)._deep_clone();
-               vectors.Set_Value(length,  vectors.Get_Value(i));
-               vectors.Set_Value(i,  temp);
+            // Compares neighbours at position and i, which stay one apart (i is always
+            // position + 1).
+            if (numbers_pkg.Ogt(vectors.Get_Value(position), vectors.Get_Value(i))) {
+               temp = vectors.Get_Value(position)._deep_clone();
+               vectors.Set_Value(position, vectors.Get_Value(i));
+               vectors.Set_Value(i, temp);
             }
-            length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
+            position = numbers_pkg.Oadd(position, numbers_pkg.make_value__2(1.0))._deep_clone();
             i = numbers_pkg.Oadd(i, numbers_pkg.make_value__2(1.0))._deep_clone();
          }
 
          // Both indices go back to the first pair so the next pass starts again from the front of
          // the array.
-         length = numbers_pkg.make_value__2(1.0)._deep_clone();
+         position = numbers_pkg.make_value__2(1.0)._deep_clone();
          i = numbers_pkg.make_value__2(2.0)._deep_clone();
          k = numbers_pkg.Oadd(k, numbers_pkg.make_value__2(1.0))._deep_clone();
       }
 
-      length = numbers_pkg.make_value__2(1.0)._deep_clone();
+      position = numbers_pkg.make_value__2(1.0)._deep_clone();
       // Ends the line of bracketed inputs so the sorted list starts on a new line.
       raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.make_string_value("")));
 
-      while (!(numbers_pkg.Ogt(length, count))) {
-         raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(length)), numbers_pkg.make_string_value(" ] "))));
-         length = numbers_pkg.Oadd(length, numbers_pkg.make_value__2(1.0))._deep_clone();
+      while (!(numbers_pkg.Ogt(position, count))) {
+         raptor.Runtime.consoleWrite(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.make_string_value(" [ "), vectors.Get_Value(position)), numbers_pkg.make_string_value(" ] "))));
+         position = numbers_pkg.Oadd(position, numbers_pkg.make_value__2(1.0))._deep_clone();
       }
    }
 }
